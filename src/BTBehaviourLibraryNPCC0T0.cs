@@ -211,4 +211,137 @@ public partial class BTBehaviourLibraryNPCC0T0 : Behave.Runtime.Tree
 		activeID = -1;
 		return result;
 	}
+
+	public override void ResetAgent(Behave.Runtime.IAgent agent, int id, Behave.Runtime.Tree sender, string stringParameter, float floatParameter, object data)
+	{
+		activeID = id;
+		Behave.Runtime.ResetForward resetForward = null;
+		Behave.Runtime.ResetForwardShort resetForwardShort = null;
+		Behave.Runtime.ResetForwardProperty resetForwardProperty = null;
+		switch (id)
+		{
+		case 1:
+			resetForward = ARFStartAnimation;
+			resetForwardShort = ARFSStartAnimation;
+			resetForwardProperty = ARFPStartAnimation;
+			break;
+		case 2:
+			resetForward = ARFWalkRandomDir;
+			resetForwardShort = ARFSWalkRandomDir;
+			resetForwardProperty = ARFPWalkRandomDir;
+			break;
+		case 3:
+			resetForward = ARFStop;
+			resetForwardShort = ARFSStop;
+			resetForwardProperty = ARFPStop;
+			break;
+		case 4:
+			resetForward = ARFWait;
+			resetForwardShort = ARFSWait;
+			resetForwardProperty = ARFPWait;
+			break;
+		case 5:
+			resetForward = ARFRandomRotate;
+			resetForwardShort = ARFSRandomRotate;
+			resetForwardProperty = ARFPRandomRotate;
+			break;
+		case 6:
+			resetForward = ARFSeekPlayer;
+			resetForwardShort = ARFSSeekPlayer;
+			resetForwardProperty = ARFPSeekPlayer;
+			break;
+		case 7:
+			resetForward = ARFAttack;
+			resetForwardShort = ARFSAttack;
+			resetForwardProperty = ARFPAttack;
+			break;
+		case 8:
+			resetForward = ARFEvadePlayer;
+			resetForwardShort = ARFSEvadePlayer;
+			resetForwardProperty = ARFPEvadePlayer;
+			break;
+		case 9:
+			resetForward = ARFDieEffect;
+			resetForwardShort = ARFSDieEffect;
+			resetForwardProperty = ARFPDieEffect;
+			break;
+		case 10:
+			resetForward = ARFNotifyDeath;
+			resetForwardShort = ARFSNotifyDeath;
+			resetForwardProperty = ARFPNotifyDeath;
+			break;
+		case 11:
+			resetForward = ARFAdjustExperience;
+			resetForwardShort = ARFSAdjustExperience;
+			resetForwardProperty = ARFPAdjustExperience;
+			break;
+		case 12:
+			resetForward = ARFDestroy;
+			resetForwardShort = ARFSDestroy;
+			resetForwardProperty = ARFPDestroy;
+			break;
+		case 14:
+			resetForward = ARFLookAtPlayer;
+			resetForwardShort = ARFSLookAtPlayer;
+			resetForwardProperty = ARFPLookAtPlayer;
+			break;
+		case 13:
+			resetForward = ARFSendMessage;
+			resetForwardShort = ARFSSendMessage;
+			resetForwardProperty = ARFPSendMessage;
+			break;
+		case 18:
+			resetForward = DRFDuration;
+			resetForwardShort = DRFSDuration;
+			resetForwardProperty = DRFPDuration;
+			break;
+		case 16:
+			resetForward = DRFWhileAlive;
+			resetForwardShort = DRFSWhileAlive;
+			resetForwardProperty = DRFPWhileAlive;
+			break;
+		case 17:
+			resetForward = DRFWhilePlayerNotInRange;
+			resetForwardShort = DRFSWhilePlayerNotInRange;
+			resetForwardProperty = DRFPWhilePlayerNotInRange;
+			break;
+		case 19:
+			resetForward = DRFWhilePlayerInRange;
+			resetForwardShort = DRFSWhilePlayerInRange;
+			resetForwardProperty = DRFPWhilePlayerInRange;
+			break;
+		case 20:
+			resetForward = DRFWhileHealth;
+			resetForwardShort = DRFSWhileHealth;
+			resetForwardProperty = DRFPWhileHealth;
+			break;
+		case 21:
+			resetForward = DRFWhileNotHealth;
+			resetForwardShort = DRFSWhileNotHealth;
+			resetForwardProperty = DRFPWhileNotHealth;
+			break;
+		case 22:
+			resetForward = DRFWhileNotHit;
+			resetForwardShort = DRFSWhileNotHit;
+			resetForwardProperty = DRFPWhileNotHit;
+			break;
+		}
+		if (resetForward != null)
+		{
+			resetForward(sender, stringParameter, floatParameter, agent, data);
+		}
+		else if (resetForwardShort != null)
+		{
+			resetForwardShort(sender);
+		}
+		else if (resetForwardProperty != null)
+		{
+			resetForwardProperty();
+		}
+		else
+		{
+			agent.Reset(sender);
+		}
+		activeID = -1;
+	}
 }

@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-using Behave.Assets;
 
 public partial class BTBehaviourLibraryNPCC0T28 : Tree
 {

@@ -1,25 +1,7 @@
 using System;
-using BLBehaviourLibraryNPC;
 
-public class BTBehaviourLibraryNPCC0T42 : Behave.Runtime.Tree
+public partial class BTBehaviourLibraryNPCC0T42 : Behave.Runtime.Tree
 {
-    /// <summary>
-    /// Each rst flag is set when its component is ticked and cleared by its Reset, so a reset only
-    /// reaches components that have run since the last one. Repeated resets do nothing.
-    /// </summary>
-    private bool rst18;
-    private bool rst19;
-    private bool rst20;
-    private bool rst21;
-    private bool rst22;
-    private BLBehaviourLibraryNPC.ContextType activeContext;
-    public override int ActiveContext { get { return (int)activeContext; } }
-    
-    public override int LastTickedDecorator { get; set; }
-    
-    
-    private Behave.Runtime.Tree ref18;
-    
     /// <summary>
     /// Passes the sub-tree's result through. On Success or Failure it resets the sub-tree first, so
     /// the next tick starts it fresh.
@@ -59,8 +41,6 @@ public class BTBehaviourLibraryNPCC0T42 : Behave.Runtime.Tree
         ref18.Reset(agent, sender, data);
         rst18 = false;        
     }
-    
-    private bool init19 = false;
     
     /// <summary>
     /// Decorator wrapping Tick20. The decorator query is on id 21 with init19 as its init flag, and
@@ -140,7 +120,6 @@ public class BTBehaviourLibraryNPCC0T42 : Behave.Runtime.Tree
         Reset20(agent, sender, data);
         rst19 = false;        
     }
-    private Behave.Runtime.Tree ref20;
     
     private Behave.Runtime.BehaveResult Tick20(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, System.Object data)
     {
@@ -173,7 +152,6 @@ public class BTBehaviourLibraryNPCC0T42 : Behave.Runtime.Tree
         ref20.Reset(agent, sender, data);
         rst20 = false;        
     }
-    private Behave.Runtime.Tree ref21;
     
     private Behave.Runtime.BehaveResult Tick21(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, System.Object data)
     {
@@ -206,7 +184,6 @@ public class BTBehaviourLibraryNPCC0T42 : Behave.Runtime.Tree
         ref21.Reset(agent, sender, data);
         rst21 = false;        
     }
-    private Behave.Runtime.Tree ref22;
     
     private Behave.Runtime.BehaveResult Tick22(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, System.Object data)
     {
