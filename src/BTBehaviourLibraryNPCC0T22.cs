@@ -1,194 +1,309 @@
-using System.Runtime.CompilerServices;
 using Behave.Runtime;
 
-public partial class BTBehaviourLibraryNPCC0T22 : Tree
+public partial class BTBehaviourLibraryNPCC0T22 : Behave.Runtime.Tree
 {
-    #region tick methods
-
-	/// <summary>
-	/// Runs the referenced tree in slot 18 and passes its result up; on Success or Failure it
-	/// resets that tree before returning, so the next tick starts it afresh.
-	/// </summary>
-	private BehaveResult Tick18(IAgent agent, Tree sender, object data)
+	private float lastTickTime = 0;
+	private int lastTicked = 0;
+	private bool m_Init = false;
+	private bool m_DidRegisterDebug = false;
+	private Behave.Runtime.TickForward
+		AIFStartAnimation = null,
+		AIFWalkRandomDir = null,
+		AIFStop = null,
+		AIFWait = null,
+		AIFRandomRotate = null,
+		AIFLookAtPlayer = null,
+		AIFSeekPlayer = null,
+		AIFAttack = null,
+		AIFEvadePlayer = null,
+		AIFDieEffect = null,
+		AIFNotifyDeath = null,
+		AIFAdjustExperience = null,
+		AIFDestroy = null,
+		AIFSendMessage = null;
+	private Behave.Runtime.TickForwardShort
+		AIFSStartAnimation = null,
+		AIFSWalkRandomDir = null,
+		AIFSStop = null,
+		AIFSWait = null,
+		AIFSRandomRotate = null,
+		AIFSLookAtPlayer = null,
+		AIFSSeekPlayer = null,
+		AIFSAttack = null,
+		AIFSEvadePlayer = null,
+		AIFSDieEffect = null,
+		AIFSNotifyDeath = null,
+		AIFSAdjustExperience = null,
+		AIFSDestroy = null,
+		AIFSSendMessage = null;
+	private Behave.Runtime.TickForward
+		ATFStartAnimation = null,
+		ATFWalkRandomDir = null,
+		ATFStop = null,
+		ATFWait = null,
+		ATFRandomRotate = null,
+		ATFLookAtPlayer = null,
+		ATFSeekPlayer = null,
+		ATFAttack = null,
+		ATFEvadePlayer = null,
+		ATFDieEffect = null,
+		ATFNotifyDeath = null,
+		ATFAdjustExperience = null,
+		ATFDestroy = null,
+		ATFSendMessage = null;
+	private Behave.Runtime.TickForwardShort
+		ATFSStartAnimation = null,
+		ATFSWalkRandomDir = null,
+		ATFSStop = null,
+		ATFSWait = null,
+		ATFSRandomRotate = null,
+		ATFSLookAtPlayer = null,
+		ATFSSeekPlayer = null,
+		ATFSAttack = null,
+		ATFSEvadePlayer = null,
+		ATFSDieEffect = null,
+		ATFSNotifyDeath = null,
+		ATFSAdjustExperience = null,
+		ATFSDestroy = null,
+		ATFSSendMessage = null;
+	private Behave.Runtime.TickForwardProperty
+		ATFPStartAnimation = null,
+		ATFPWalkRandomDir = null,
+		ATFPStop = null,
+		ATFPWait = null,
+		ATFPRandomRotate = null,
+		ATFPLookAtPlayer = null,
+		ATFPSeekPlayer = null,
+		ATFPAttack = null,
+		ATFPEvadePlayer = null,
+		ATFPDieEffect = null,
+		ATFPNotifyDeath = null,
+		ATFPAdjustExperience = null,
+		ATFPDestroy = null,
+		ATFPSendMessage = null;
+	private Behave.Runtime.ResetForward
+		ARFStartAnimation = null,
+		ARFWalkRandomDir = null,
+		ARFStop = null,
+		ARFWait = null,
+		ARFRandomRotate = null,
+		ARFLookAtPlayer = null,
+		ARFSeekPlayer = null,
+		ARFAttack = null,
+		ARFEvadePlayer = null,
+		ARFDieEffect = null,
+		ARFNotifyDeath = null,
+		ARFAdjustExperience = null,
+		ARFDestroy = null,
+		ARFSendMessage = null;
+	private Behave.Runtime.ResetForwardShort
+		ARFSStartAnimation = null,
+		ARFSWalkRandomDir = null,
+		ARFSStop = null,
+		ARFSWait = null,
+		ARFSRandomRotate = null,
+		ARFSLookAtPlayer = null,
+		ARFSSeekPlayer = null,
+		ARFSAttack = null,
+		ARFSEvadePlayer = null,
+		ARFSDieEffect = null,
+		ARFSNotifyDeath = null,
+		ARFSAdjustExperience = null,
+		ARFSDestroy = null,
+		ARFSSendMessage = null;
+	private Behave.Runtime.ResetForwardProperty
+		ARFPStartAnimation = null,
+		ARFPWalkRandomDir = null,
+		ARFPStop = null,
+		ARFPWait = null,
+		ARFPRandomRotate = null,
+		ARFPLookAtPlayer = null,
+		ARFPSeekPlayer = null,
+		ARFPAttack = null,
+		ARFPEvadePlayer = null,
+		ARFPDieEffect = null,
+		ARFPNotifyDeath = null,
+		ARFPAdjustExperience = null,
+		ARFPDestroy = null,
+		ARFPSendMessage = null;
+	private Behave.Runtime.TickForward
+		DIFDuration = null,
+		DIFWhileAlive = null,
+		DIFWhilePlayerNotInRange = null,
+		DIFWhilePlayerInRange = null,
+		DIFWhileHealth = null,
+		DIFWhileNotHealth = null,
+		DIFWhileNotHit = null;
+	private Behave.Runtime.TickForwardShort
+		DIFSDuration = null,
+		DIFSWhileAlive = null,
+		DIFSWhilePlayerNotInRange = null,
+		DIFSWhilePlayerInRange = null,
+		DIFSWhileHealth = null,
+		DIFSWhileNotHealth = null,
+		DIFSWhileNotHit = null;
+	private Behave.Runtime.TickForward
+		DTFDuration = null,
+		DTFWhileAlive = null,
+		DTFWhilePlayerNotInRange = null,
+		DTFWhilePlayerInRange = null,
+		DTFWhileHealth = null,
+		DTFWhileNotHealth = null,
+		DTFWhileNotHit = null;
+	private Behave.Runtime.TickForwardShort
+		DTFSDuration = null,
+		DTFSWhileAlive = null,
+		DTFSWhilePlayerNotInRange = null,
+		DTFSWhilePlayerInRange = null,
+		DTFSWhileHealth = null,
+		DTFSWhileNotHealth = null,
+		DTFSWhileNotHit = null;
+	private Behave.Runtime.TickForwardProperty
+		DTFPDuration = null,
+		DTFPWhileAlive = null,
+		DTFPWhilePlayerNotInRange = null,
+		DTFPWhilePlayerInRange = null,
+		DTFPWhileHealth = null,
+		DTFPWhileNotHealth = null,
+		DTFPWhileNotHit = null;
+	private Behave.Runtime.ResetForward
+		DRFDuration = null,
+		DRFWhileAlive = null,
+		DRFWhilePlayerNotInRange = null,
+		DRFWhilePlayerInRange = null,
+		DRFWhileHealth = null,
+		DRFWhileNotHealth = null,
+		DRFWhileNotHit = null;
+	private Behave.Runtime.ResetForwardShort
+		DRFSDuration = null,
+		DRFSWhileAlive = null,
+		DRFSWhilePlayerNotInRange = null,
+		DRFSWhilePlayerInRange = null,
+		DRFSWhileHealth = null,
+		DRFSWhileNotHealth = null,
+		DRFSWhileNotHit = null;
+	private Behave.Runtime.ResetForwardProperty
+		DRFPDuration = null,
+		DRFPWhileAlive = null,
+		DRFPWhilePlayerNotInRange = null,
+		DRFPWhilePlayerInRange = null,
+		DRFPWhileHealth = null,
+		DRFPWhileNotHealth = null,
+		DRFPWhileNotHit = null;
+	
+	internal BTBehaviourLibraryNPCC0T22(Behave.Runtime.IAgent agent, bool reflectAgent)
 	{
-		// Setting the flag first lets Reset18 know there is state to clear; while it is false,
-		// Reset18 does nothing.
-		rst18=true;
-
-        SetActiveComponent(18);
-
-        var status = ref18.Tick(agent, sender, data);
-        // Copied after every tick, Running included, so activeContext always follows the
-        // referenced tree that ticked last.
-        activeContext = (BLBehaviourLibraryNPC.ContextType)ref18.ActiveContext;
-
-        switch(status)
-        {
-            case BehaveResult.Success:
-                this.Reset18(agent, sender, data);
-                return BehaveResult.Success;
-            case BehaveResult.Failure:
-                this.Reset18(agent, sender, data);
-                return BehaveResult.Failure;
-        }
-
-        return BehaveResult.Running;
-    }
-
-    private void Reset18(IAgent agent, Tree sender, object data)
-    {
-        if (!rst18) return;
-        ref18.Reset(agent, sender, data);
-        rst18 = false;
-    }
-
-    /// <summary>
-    /// Tick20 runs under the timed decorator on agent 21, which uses a 0.10 interval.
-    /// </summary>
-    private BehaveResult Tick19(IAgent agent, Tree sender, object data)
+		Behave.Runtime.Core.Init();
+		Behave.Runtime.Debugging.Register(this, agent);
+		m_DidRegisterDebug = true;
+		base.Init(agent);
+		if(reflectAgent) ReflectForwards(agent);
+	}
+	
+	internal BTBehaviourLibraryNPCC0T22(Behave.Runtime.IAgent agent) : this(agent, true) {}
+	
+	private int activeComponent = -1;
+	private int activeID = -1;
+	private BLBehaviourLibraryNPC.ContextType activeContext = BLBehaviourLibraryNPC.ContextType.Unknown;
+	private BLBehaviourLibraryNPC.ActionType lastTickedAction = BLBehaviourLibraryNPC.ActionType.Unknown;
+	private BLBehaviourLibraryNPC.DecoratorType lastTickedDecorator = BLBehaviourLibraryNPC.DecoratorType.Unknown;
+	private bool init1 = true;
+	private bool init3 = true;
+	private Behave.Runtime.Tree ref4 = new BTBehaviourLibraryNPCC0T21();
+	private bool init5 = true;
+	private Behave.Runtime.Tree ref6 = new BTBehaviourLibraryNPCC0T26();
+	private Behave.Runtime.Tree ref7 = new BTBehaviourLibraryNPCC0T27();
+	private bool init8 = true;
+	private bool init9 = true;
+	private bool init11 = true;
+	private bool init13 = true;
+	private Behave.Runtime.Tree ref14 = new BTBehaviourLibraryNPCC0T21();
+	private bool init15 = true;
+	private bool init17 = true;
+	private Behave.Runtime.Tree ref18 = new BTBehaviourLibraryNPCC0T23();
+	private bool init19 = true;
+	private Behave.Runtime.Tree ref20 = new BTBehaviourLibraryNPCC0T25();
+	private Behave.Runtime.Tree ref21 = new BTBehaviourLibraryNPCC0T27();
+	private Behave.Runtime.Tree ref22 = new BTBehaviourLibraryNPCC0T24();
+	
+	internal BTBehaviourLibraryNPCC0T22()
 	{
-		rst19=true;
-
-        SetActiveComponent(19);
-
-        // init19 stays true until the decorator has ticked without a Success or Failure of its
-        // own, so the agent learns when a run starts.
-        var status = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.10f, data);
-        sender.LastTickedDecorator = 21;
-
-        switch(status)
-        {
-            case BehaveResult.Success:
-                // With the decorator at Success, the child's finished result becomes this node's
-                // result.
-                switch(Tick20(agent, sender, data))
-                {
-                    case BehaveResult.Success:
-                        this.Reset19(agent, sender, data);
-                        return BehaveResult.Success;
-                    case BehaveResult.Failure:
-                        this.Reset19(agent, sender, data);
-                        return BehaveResult.Failure;
-                }
-		        init19=false;                break;
-            case BehaveResult.Failure:
-                this.Reset19(agent, sender, data);
-                // A decorator Failure skips the child and still reports Success upward.
-                return BehaveResult.Success;
-            default:
-                // When the decorator is Running, the child still ticks, but its result is dropped.
-                // A finished child is only reset, so this node stays Running.
-                switch(Tick20(agent, sender, data))
-                {
-                    case BehaveResult.Success:
-                    case BehaveResult.Failure:
-                        Reset20(agent, sender, data);
-                        break;
-                }
-		        init19=false;                break;
-        }
-
-        return BehaveResult.Running;
-    }
-
-    /// <summary>
-    /// Guarded by rst19, so a repeat call does nothing until Tick19 runs again. It re-arms init19,
-    /// resets the decorator agent and then resets the child.
-    /// </summary>
-    private void Reset19(IAgent agent, Tree sender, object data)
-    {
-        if (!rst19) return;
-		init19=true;
-sender.ResetAgent(agent, 21, sender, string.Empty, 0.10f, data);        Reset20(agent, sender, data);
-        rst19 = false;
-    }
-
-    private BehaveResult Tick20(IAgent agent, Tree sender, object data)
+		Behave.Runtime.Core.Init();
+	}
+	
+	public override int ActiveContext { get { return (int)activeContext; } }
+	public override float Frequency { get { return 5F; } }
+	public override int ActiveID { get { return activeID; } }
+	public override int LastTicked { get { return lastTicked; } }
+	public override int LastTickedAction { get { return (int)lastTickedAction; } set { lastTickedAction = (BLBehaviourLibraryNPC.ActionType)value; lastTicked = (int)lastTickedAction; } }
+	public override int LastTickedDecorator { get { return (int)lastTickedDecorator; } set { lastTickedDecorator = (BLBehaviourLibraryNPC.DecoratorType)value; lastTicked = (int)lastTickedDecorator; } }
+	public override float LastTickTime { get { return lastTickTime; } }
+	public override string Name { get { return "NPC.Tree22"; } }
+	public override string ToString() { return Name; }
+	public override int ActiveComponent { get { return activeComponent; } }
+	public override bool TickInit { get { return m_Init; } }
+	
+	~BTBehaviourLibraryNPCC0T22()
 	{
-		rst20=true;
-
-        SetActiveComponent(20);
-
-        var status = ref20.Tick(agent, sender, data);
-        activeContext = (BLBehaviourLibraryNPC.ContextType)ref20.ActiveContext;
-
-        switch(status)
-        {
-            case BehaveResult.Success:
-                this.Reset20(agent, sender, data);
-                return BehaveResult.Success;
-            case BehaveResult.Failure:
-                this.Reset20(agent, sender, data);
-                return BehaveResult.Failure;
-        }
-
-        return BehaveResult.Running;
-    }
-
-    private void Reset20(IAgent agent, Tree sender, object data)
-    {
-        if (!rst20) return;
-        ref20.Reset(agent, sender, data);
-        rst20 = false;
-    }
-
-    private BehaveResult Tick21(IAgent agent, Tree sender, object data)
+		Behave.Runtime.Debugging.Unregister(this);
+	}
+	
+	public override bool DebugAvailable { get { return true; } }
+	public override object AssetData { get { return BLBehaviourLibraryNPC.TreeAssetData(0, 22, this); } }
+	
+	private Behave.Assets.Component m_ActiveAssetComponent;
+	public override object ActiveAssetComponent { get { return m_ActiveAssetComponent; } }
+	
+	private Behave.Runtime.Tree m_ActiveReferenceTree;
+	public override object ActiveReferenceTree { get { return m_ActiveReferenceTree; } }
+	
+	
+	private void SetActiveComponent(int id)
 	{
-		rst21=true;
-
-        SetActiveComponent(21);
-
-        var status = ref21.Tick(agent, sender, data);
-        activeContext = (BLBehaviourLibraryNPC.ContextType)ref21.ActiveContext;
-
-        switch(status)
-        {
-            case BehaveResult.Success:
-                this.Reset21(agent, sender, data);
-                return BehaveResult.Success;
-            case BehaveResult.Failure:
-                this.Reset21(agent, sender, data);
-                return BehaveResult.Failure;
-        }
-
-        return BehaveResult.Running;
-    }
-
-    private void Reset21(IAgent agent, Tree sender, object data)
-    {
-        if (!rst21) return;
-        ref21.Reset(agent, sender, data);
-        rst21 = false;
-    }
-
-    private BehaveResult Tick22(IAgent agent, Tree sender, object data)
+		activeComponent = id;
+		m_ActiveAssetComponent = id == -1 ? null : ((Behave.Assets.Tree)AssetData).Components[id];
+		switch(id) {
+		case 14:		m_ActiveReferenceTree = ref14; break;
+		case 18:		m_ActiveReferenceTree = ref18; break;
+		case 20:		m_ActiveReferenceTree = ref20; break;
+		case 21:		m_ActiveReferenceTree = ref21; break;
+		case 22:		m_ActiveReferenceTree = ref22; break;
+		default:
+			switch(id) {
+			case 4:		m_ActiveReferenceTree = ref4; break;
+			case 6:		m_ActiveReferenceTree = ref6; break;
+			case 7:		m_ActiveReferenceTree = ref7; break;
+			default:	m_ActiveReferenceTree = null; break;
+			}
+			break;
+		}
+		if(m_DidRegisterDebug) Behave.Runtime.Debugging.Update(this);
+	}
+	
+	private int idx0;
+	private bool rst0,rst1;
+	public override Behave.Runtime.BehaveResult Tick(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
 	{
-		rst22=true;
-
-        SetActiveComponent(22);
-
-        var status = ref22.Tick(agent, sender, data);
-        activeContext = (BLBehaviourLibraryNPC.ContextType)ref22.ActiveContext;
-
-        switch(status)
-        {
-            case BehaveResult.Success:
-                this.Reset22(agent, sender, data);
-                return BehaveResult.Success;
-            case BehaveResult.Failure:
-                this.Reset22(agent, sender, data);
-                return BehaveResult.Failure;
-        }
-
-        return BehaveResult.Running;
-    }
-
-    private void Reset22(IAgent agent, Tree sender, object data)
-    {
-        if (!rst22) return;
-        ref22.Reset(agent, sender, data);
-        rst22 = false;
-    }
-
-    #endregion
+		activeContext = (BLBehaviourLibraryNPC.ContextType)sender.ActiveContext;
+		lastTickTime = Behave.Runtime.Resources.Time;
+		var res = Tick0(agent, sender, data);
+		if(res != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent, sender, data);
+		return res;
+	}
+	
+	private int idx2;
+	private bool rst2,rst3,rst4,rst5,rst6,rst7,rst8,rst9;
+	private int idx10;
+	private bool rst10,rst11;
+	private int idx12;
+	private bool rst12,rst13,rst14,rst15;
+	private int idx16;
+	private bool rst16,rst17,rst18,rst19,rst20,rst21,rst22;
+	public override void Reset(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
+	{
+		lastTickedAction = BLBehaviourLibraryNPC.ActionType.Unknown;
+		lastTickedDecorator = BLBehaviourLibraryNPC.DecoratorType.Unknown;
+		activeContext = BLBehaviourLibraryNPC.ContextType.Unknown;
+		Reset0(agent, sender, data);
+	}
 }
