@@ -9,12 +9,12 @@ public partial class BTBehaviourLibraryNPCC0T14: Behave.Runtime.Tree {
 		rst18 = true;
 		SetActiveComponent(18);
 		
-		var res_ = ref18.Tick(agent, sender, data);
+		var result = ref18.Tick(agent, sender, data);
 		// The active context is copied from the subtree after each tick, whatever its result, so
 		// it reflects the last subtree ticked.
 		activeContext = (BLBehaviourLibraryNPC.ContextType)ref18.ActiveContext;
 		
-		switch(res_)
+		switch(result)
 		{
 		case BehaveResult.Success: Reset18(agent,  sender, data); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset18(agent, sender, data); return BehaveResult.Failure;
@@ -78,10 +78,10 @@ public partial class BTBehaviourLibraryNPCC0T14: Behave.Runtime.Tree {
 		rst20 = true;
 		SetActiveComponent(20);
 		
-		var res_ = ref20.Tick(agent, sender, data);
+		var result = ref20.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryNPC.ContextType)ref20.ActiveContext;
 		
-		switch(res_)
+		switch(result)
 		{
 		case BehaveResult.Success: Reset20(agent,  sender, data); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset20(agent, sender, data); return BehaveResult.Failure;
@@ -101,10 +101,10 @@ public partial class BTBehaviourLibraryNPCC0T14: Behave.Runtime.Tree {
 		rst21 = true;
 		SetActiveComponent(21);
 		
-		var res_ = ref21.Tick(agent, sender, data);
+		var result = ref21.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryNPC.ContextType)ref21.ActiveContext;
 		
-		switch(res_)
+		switch(result)
 		{
 		case BehaveResult.Success: Reset21(agent,  sender, data); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset21(agent, sender, data); return BehaveResult.Failure;
@@ -124,10 +124,10 @@ public partial class BTBehaviourLibraryNPCC0T14: Behave.Runtime.Tree {
 		rst22 = true;
 		SetActiveComponent(22);
 		
-		var res_ = ref22.Tick(agent, sender, data);
+		var result = ref22.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryNPC.ContextType)ref22.ActiveContext;
 		
-		switch(res_)
+		switch(result)
 		{
 		case BehaveResult.Success: Reset22(agent,  sender, data); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset22(agent, sender, data); return BehaveResult.Failure;

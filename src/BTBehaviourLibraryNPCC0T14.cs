@@ -488,12 +488,12 @@ public partial class BTBehaviourLibraryNPCC0T14 : Behave.Runtime.Tree
         // The time is recorded before the tick runs, so LastTickTime gives the start of the most
         // recent tick.
         lastTickTime = Behave.Runtime.Resources.Time;
-        Behave.Runtime.BehaveResult bt_ret = Tick0(agent,sender,data);
+        Behave.Runtime.BehaveResult result = Tick0(agent,sender,data);
         // The reset runs only when this tree is ticked as the root, meaning it is its own sender.
         // When another tree ticks it as a sub-tree, the reset is left to that caller. A result of
         // Running never resets, so the next tick resumes from the stored state.
-        if(bt_ret != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent,sender,data);
-        return bt_ret;
+        if(result != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent,sender,data);
+        return result;
     }
 
     public override void Reset(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)

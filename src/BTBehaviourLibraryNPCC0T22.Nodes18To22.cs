@@ -17,12 +17,12 @@ public partial class BTBehaviourLibraryNPCC0T22 : Tree
 
         SetActiveComponent(18);
 
-        var status = ref18.Tick(agent, sender, data);
+        var result = ref18.Tick(agent, sender, data);
         // Copied after every tick, Running included, so activeContext always follows the
         // referenced tree that ticked last.
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref18.ActiveContext;
 
-        switch(status)
+        switch(result)
         {
             case BehaveResult.Success:
                 this.Reset18(agent, sender, data);
@@ -53,10 +53,10 @@ public partial class BTBehaviourLibraryNPCC0T22 : Tree
 
         // init19 stays true until the decorator has ticked without a Success or Failure of its
         // own, so the agent learns when a run starts.
-        var status = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.10f, data);
+        var result = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.10f, data);
         sender.LastTickedDecorator = 21;
 
-        switch(status)
+        switch(result)
         {
             case BehaveResult.Success:
                 // With the decorator at Success, the child's finished result becomes this node's
@@ -109,10 +109,10 @@ sender.ResetAgent(agent, 21, sender, string.Empty, 0.10f, data);        Reset20(
 
         SetActiveComponent(20);
 
-        var status = ref20.Tick(agent, sender, data);
+        var result = ref20.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref20.ActiveContext;
 
-        switch(status)
+        switch(result)
         {
             case BehaveResult.Success:
                 this.Reset20(agent, sender, data);
@@ -138,10 +138,10 @@ sender.ResetAgent(agent, 21, sender, string.Empty, 0.10f, data);        Reset20(
 
         SetActiveComponent(21);
 
-        var status = ref21.Tick(agent, sender, data);
+        var result = ref21.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref21.ActiveContext;
 
-        switch(status)
+        switch(result)
         {
             case BehaveResult.Success:
                 this.Reset21(agent, sender, data);
@@ -167,10 +167,10 @@ sender.ResetAgent(agent, 21, sender, string.Empty, 0.10f, data);        Reset20(
 
         SetActiveComponent(22);
 
-        var status = ref22.Tick(agent, sender, data);
+        var result = ref22.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref22.ActiveContext;
 
-        switch(status)
+        switch(result)
         {
             case BehaveResult.Success:
                 this.Reset22(agent, sender, data);

@@ -286,9 +286,9 @@ public partial class BTBehaviourLibraryNPCC0T22 : Behave.Runtime.Tree
 	{
 		activeContext = (BLBehaviourLibraryNPC.ContextType)sender.ActiveContext;
 		lastTickTime = Behave.Runtime.Resources.Time;
-		var res = Tick0(agent, sender, data);
-		if(res != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent, sender, data);
-		return res;
+		var result = Tick0(agent, sender, data);
+		if(result != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent, sender, data);
+		return result;
 	}
 	
 	private int idx2;

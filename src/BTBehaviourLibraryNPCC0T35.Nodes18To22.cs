@@ -12,9 +12,9 @@ public partial class BTBehaviourLibraryNPCC0T35 : Behave.Runtime.Tree
     {
         rst18 = true;
         SetActiveComponent(18);
-        Behave.Runtime.BehaveResult res = ref18.Tick(agent, sender, data);
+        Behave.Runtime.BehaveResult result = ref18.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref18.ActiveContext;
-        switch (res)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 Reset18(agent, sender, data);
@@ -44,9 +44,9 @@ public partial class BTBehaviourLibraryNPCC0T35 : Behave.Runtime.Tree
         // Decorator 21 is ticked with a 0.2 interval; init19 is true on the first tick after a
         // reset and is cleared once the decorator has run, so the decorator can tell a fresh start
         // from a continuation.
-        Behave.Runtime.BehaveResult res = sender.TickAgent(agent, 21, init19, sender, "", 0.2f, data);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 21, init19, sender, "", 0.2f, data);
         sender.LastTickedDecorator = 21;
-        switch (res)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 switch (Tick20(agent, sender, data))
@@ -95,11 +95,11 @@ public partial class BTBehaviourLibraryNPCC0T35 : Behave.Runtime.Tree
     {
         rst20 = true;
         SetActiveComponent(20);
-        Behave.Runtime.BehaveResult res = ref20.Tick(agent, sender, data);
+        Behave.Runtime.BehaveResult result = ref20.Tick(agent, sender, data);
         // The context is copied after every tick, including Running, so activeContext always
         // reflects the most recently ticked sub-tree.
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref20.ActiveContext;
-        switch (res)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 Reset20(agent, sender, data);
@@ -122,9 +122,9 @@ public partial class BTBehaviourLibraryNPCC0T35 : Behave.Runtime.Tree
     {
         rst21 = true;
         SetActiveComponent(21);
-        Behave.Runtime.BehaveResult res = ref21.Tick(agent, sender, data);
+        Behave.Runtime.BehaveResult result = ref21.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref21.ActiveContext;
-        switch (res)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 Reset21(agent, sender, data);
@@ -147,9 +147,9 @@ public partial class BTBehaviourLibraryNPCC0T35 : Behave.Runtime.Tree
     {
         rst22 = true;
         SetActiveComponent(22);
-        Behave.Runtime.BehaveResult res = ref22.Tick(agent, sender, data);
+        Behave.Runtime.BehaveResult result = ref22.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref22.ActiveContext;
-        switch (res)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 Reset22(agent, sender, data);

@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using BehaveAgent = Behave.Runtime.IAgent;
 
 public partial class BTBehaviourLibraryNPCC0T42 : Tree
 {
@@ -52,7 +51,7 @@ public partial class BTBehaviourLibraryNPCC0T42 : Tree
     /// Register returns. base.Init then runs with the agent, and forward reflection runs last, once
     /// the tree is fully set up.
     /// </summary>
-    internal BTBehaviourLibraryNPCC0T42(BehaveAgent agent, bool reflectAgent) {
+    internal BTBehaviourLibraryNPCC0T42(IAgent agent, bool reflectAgent) {
         activeComponent = -1;
         activeID = -1;
         activeContext = BLBehaviourLibraryNPC.ContextType.Unknown;
@@ -95,7 +94,7 @@ public partial class BTBehaviourLibraryNPCC0T42 : Tree
     /// <summary>
     /// This overload always reflects forwards onto the agent.
     /// </summary>
-    internal BTBehaviourLibraryNPCC0T42(BehaveAgent agent) : this (agent, true) {}
+    internal BTBehaviourLibraryNPCC0T42(IAgent agent) : this (agent, true) {}
     /// <summary>
     /// This constructor only runs Core.Init. It neither registers for debugging nor calls base.Init
     /// with an agent.
@@ -447,7 +446,7 @@ public partial class BTBehaviourLibraryNPCC0T42 : Tree
     private bool rst21;
     
     private bool rst22;
-    public override BehaveResult Tick(BehaveAgent agent, Tree sender, object data)
+    public override BehaveResult Tick(IAgent agent, Tree sender, object data)
     {
         // The context comes from the sender, so a sub-tree reports the same context as the tree
         // that ticked it.
@@ -457,16 +456,16 @@ public partial class BTBehaviourLibraryNPCC0T42 : Tree
         lastTickTime = Resources.Time;
         // Tick0 walks the node structure. Its result is handed back unchanged after the optional
         // reset.
-        BehaveResult ret = Tick0(agent, sender, data);
+        BehaveResult result = Tick0(agent, sender, data);
         // Only the root resets itself, and only once a run has ended with a result other than
         // Running. When another tree ticks this one as a sub-tree, the sender is that tree and the
         // reset is left to it. The object casts force a reference comparison rather than any
         // overloaded equality.
-        if (ret != BehaveResult.Running && (object)sender == (object)this) Reset(agent, sender, data);
-        return ret;
+        if (result != BehaveResult.Running && (object)sender == (object)this) Reset(agent, sender, data);
+        return result;
     }
     
-    public override void Reset(BehaveAgent agent, Tree sender, object data)
+    public override void Reset(IAgent agent, Tree sender, object data)
     {
         // Reset clears only what debugging reports and the per-node state in Reset0.
         // activeComponent and activeID keep their last values.

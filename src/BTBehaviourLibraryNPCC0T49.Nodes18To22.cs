@@ -12,11 +12,11 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 		// actually run.
 		rst18 = true;
 		SetActiveComponent(18);
-		var peek = ref18.Tick(agent, sender, data);
+		var result = ref18.Tick(agent, sender, data);
 		// Copies the sub-tree's context after every tick, including Running ones, so activeContext
 		// follows the most recent child.
 		this.activeContext = (BLBehaviourLibraryNPC.ContextType)ref18.ActiveContext;
-		switch (peek)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 			// A finished step resets itself so the next tick starts the sub-tree from scratch.
@@ -44,9 +44,9 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 		SetActiveComponent(19);
 		// init19 is true only on the first tick after a reset, which lets the decorator start its
 		// 0.2 second timing afresh.
-		var peek = sender.TickAgent(agent, 21, init19, sender, "", 0.2f, data);
+		var result = sender.TickAgent(agent, 21, init19, sender, "", 0.2f, data);
 		sender.LastTickedDecorator =21;
-		switch (peek)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 			// While the decorator succeeds, the whole step takes its result from Tick20.
@@ -94,9 +94,9 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 	{
 		rst20 = true;
 		SetActiveComponent(20);
-		var peek = ref20.Tick(agent, sender, data);
+		var result = ref20.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryNPC.ContextType)ref20.ActiveContext;
-		switch (peek)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 			Reset20(agent,sender,data);
@@ -119,9 +119,9 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 	{
 		rst21 = true;
 		SetActiveComponent(21);
-		var peek = ref21.Tick(agent, sender, data);
+		var result = ref21.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryNPC.ContextType)ref21.ActiveContext;
-		switch (peek)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 			Reset21(agent,sender,data);
@@ -144,9 +144,9 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 	{
 		rst22 = true;
 		SetActiveComponent(22);
-		var peek = ref22.Tick(agent, sender, data);
+		var result = ref22.Tick(agent, sender, data);
 		this.activeContext = (BLBehaviourLibraryNPC.ContextType)ref22.ActiveContext;
-		switch (peek)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 			Reset22(agent,sender,data);

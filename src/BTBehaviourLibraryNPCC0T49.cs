@@ -359,12 +359,12 @@ public partial class BTBehaviourLibraryNPCC0T49 : Behave.Runtime.Tree
 	{
 		activeContext = (BLBehaviourLibraryNPC.ContextType)sender.ActiveContext;
 		lastTickTime = Behave.Runtime.Resources.Time;
-		var res = Tick0(agent, sender, data);
+		var result = Tick0(agent, sender, data);
 		// Only the tree that started the tick resets itself, and only once the result is no longer
 		// Running. A sub-tree ticked by a parent leaves its reset to that parent, so its sequence
 		// and selector state survives between the parent's ticks.
-		if(res != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent, sender, data);
-		return res;
+		if(result != Behave.Runtime.BehaveResult.Running && sender == this) Reset(agent, sender, data);
+		return result;
 	}
 	
 	private int idx2;

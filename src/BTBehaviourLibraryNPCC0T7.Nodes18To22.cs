@@ -13,11 +13,11 @@ public partial class BTBehaviourLibraryNPCC0T7 : Tree {
 		rst18 = true;
 		SetActiveComponent(18);
 		
-		BehaveResult res = this.ref18.Tick(agent, sender, data);
+		BehaveResult result = this.ref18.Tick(agent, sender, data);
 		// Records the child's context every tick, including the tick on which it finishes.
 		activeContext = (BLBehaviourLibraryNPC.ContextType)this.ref18.ActiveContext;
 		
-		switch (res) {
+		switch (result) {
 			case BehaveResult.Success:
 				Reset18(agent, sender, data);
 				return BehaveResult.Success;
@@ -47,10 +47,10 @@ public partial class BTBehaviourLibraryNPCC0T7 : Tree {
 		
 		// init19 is true on the first tick after a reset and false afterwards, so the handler can
 		// tell a fresh start from a continuing one.
-		BehaveResult res = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.1f, data);
+		BehaveResult result = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.1f, data);
 		sender.LastTickedDecorator = 21;
 		
-		switch (res) {
+		switch (result) {
 			case BehaveResult.Success:
 				switch (Tick20(agent, sender, data)) {
 				case BehaveResult.Success:
@@ -99,10 +99,10 @@ public partial class BTBehaviourLibraryNPCC0T7 : Tree {
 		rst20 = true;
 		SetActiveComponent(20);
 		
-		BehaveResult res = this.ref20.Tick(agent, sender, data);
+		BehaveResult result = this.ref20.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryNPC.ContextType)this.ref20.ActiveContext;
 		
-		switch (res) {
+		switch (result) {
 			case BehaveResult.Success:
 				Reset20(agent, sender, data);
 				return BehaveResult.Success;
@@ -126,10 +126,10 @@ public partial class BTBehaviourLibraryNPCC0T7 : Tree {
 		rst21 = true;
 		SetActiveComponent(21);
 		
-		BehaveResult res = this.ref21.Tick(agent, sender, data);
+		BehaveResult result = this.ref21.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryNPC.ContextType)this.ref21.ActiveContext;
 		
-		switch (res) {
+		switch (result) {
 			case BehaveResult.Success:
 				Reset21(agent, sender, data);
 				return BehaveResult.Success;
@@ -153,10 +153,10 @@ public partial class BTBehaviourLibraryNPCC0T7 : Tree {
 		rst22 = true;
 		SetActiveComponent(22);
 		
-		BehaveResult res = this.ref22.Tick(agent, sender, data);
+		BehaveResult result = this.ref22.Tick(agent, sender, data);
 		activeContext = (BLBehaviourLibraryNPC.ContextType)this.ref22.ActiveContext;
 		
-		switch (res) {
+		switch (result) {
 			case BehaveResult.Success:
 				Reset22(agent, sender, data);
 				return BehaveResult.Success;
