@@ -217,7 +217,7 @@ public partial class BTBehaviourLibraryNPCC0T35 : Tree
         // is false, those delegates stay unset.
         if (reflectAgent)
         {
-            this.ReflectForwards(((object)(agent)));
+            this.ReflectForwards(agent);
         }
     }
     /// <summary>
@@ -501,7 +501,7 @@ public partial class BTBehaviourLibraryNPCC0T35 : Tree
         // only the outermost tree resets itself. A tree reports completion by returning anything
         // other than Running. Dropping the sender check would reset a nested tree in the middle of
         // its parent's traversal.
-        if (result != BehaveResult.Running && ((object)sender) == ((object)this))
+        if (result != BehaveResult.Running && sender == this)
         {
             Reset(agent, sender, data);
         }

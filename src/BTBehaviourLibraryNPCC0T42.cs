@@ -459,9 +459,8 @@ public partial class BTBehaviourLibraryNPCC0T42 : Tree
         BehaveResult result = Tick0(agent, sender, data);
         // Only the root resets itself, and only once a run has ended with a result other than
         // Running. When another tree ticks this one as a sub-tree, the sender is that tree and the
-        // reset is left to it. The object casts force a reference comparison rather than any
-        // overloaded equality.
-        if (result != BehaveResult.Running && (object)sender == (object)this) Reset(agent, sender, data);
+        // reset is left to it.
+        if (result != BehaveResult.Running && sender == this) Reset(agent, sender, data);
         return result;
     }
     

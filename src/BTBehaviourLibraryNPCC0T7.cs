@@ -330,7 +330,7 @@ void SetActiveComponent( int id )
 {
 	activeComponent = id;
 	m_ActiveAssetComponent = id == -1 ? null : ((Behave.Assets.Tree)AssetData).Components[ id ];
-	switch ( (int)id )
+	switch ( id )
 	{
 	case 14: m_ActiveReferenceTree = ref14; break;
 	case 4: m_ActiveReferenceTree = ref4; break;
