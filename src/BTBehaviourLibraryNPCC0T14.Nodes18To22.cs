@@ -36,9 +36,9 @@ public partial class BTBehaviourLibraryNPCC0T14: Behave.Runtime.Tree {
 		rst19 = true;
 		SetActiveComponent(19);
 		
-		// Decorator 21 is ticked with init19 as its first-tick flag and a 0.1 interval; init19
-		// stays true until the first Running return, so the decorator is only told to initialise
-		// again after Reset19.
+		// Decorator 21 is ticked with init19 as its first-tick flag and the health fraction 0.1;
+		// init19 stays true until the first Running return, so the decorator is only told to
+		// initialise again after Reset19.
 		switch(sender.TickAgent(agent, 21, init19, sender, "", 0.1f, data))
 		{
 		case BehaveResult.Success: sender.LastTickedDecorator = 21; switch(Tick20(agent,  sender, data))

@@ -43,7 +43,7 @@ public partial class BTBehaviourLibraryNPCC0T22 : Tree
     }
 
     /// <summary>
-    /// Tick20 runs under the timed decorator on agent 21, which uses a 0.10 interval.
+    /// Tick20 runs under decorator 21, WhileNotHealth, given the health fraction 0.10.
     /// </summary>
     private BehaveResult Tick19(IAgent agent, Tree sender, object data)
 	{

@@ -41,9 +41,9 @@ public partial class BTBehaviourLibraryNPCC0T35 : Behave.Runtime.Tree
     {
         rst19 = true;
         SetActiveComponent(19);
-        // Decorator 21 is ticked with a 0.2 interval; init19 is true on the first tick after a
-        // reset and is cleared once the decorator has run, so the decorator can tell a fresh start
-        // from a continuation.
+        // Decorator 21 is ticked with the health fraction 0.2; init19 is true on the first tick
+        // after a reset and is cleared once the decorator has run, so the decorator can tell a
+        // fresh start from a continuation.
         Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 21, init19, sender, "", 0.2f, data);
         sender.LastTickedDecorator = 21;
         switch (result)

@@ -42,8 +42,8 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 	{
 		rst19 = true;
 		SetActiveComponent(19);
-		// init19 is true only on the first tick after a reset, which lets the decorator start its
-		// 0.2 second timing afresh.
+		// init19 is true only on the first tick after a reset, which lets the decorator tell a
+		// fresh start from a continuation.
 		var result = sender.TickAgent(agent, 21, init19, sender, "", 0.2f, data);
 		sender.LastTickedDecorator =21;
 		switch (result)
@@ -83,7 +83,7 @@ public partial class BTBehaviourLibraryNPCC0T49 : Tree
 	{
 		if (!rst19) return;
 		init19 = true;
-		// The decorator's timing state is cleared before the child so that both start again
+		// The decorator is reset before the child so that both start again
 		// together.
 		sender.ResetAgent(agent, 21, sender, "", 0.2f, data);
 		Reset20(agent, sender, data);
