@@ -16,7 +16,7 @@ public class ForwardingTests
 		public BehaveResult Tick(Tree sender, bool init)
 		{
 			Calls.Add("Tick " + sender.ActiveID);
-			return sender.ActiveID == 22 ? BehaveResult.Failure : BehaveResult.Success;
+			return sender.ActiveID == (int)BLBehaviourLibraryNPC.DecoratorType.WhileNotHit ? BehaveResult.Failure : BehaveResult.Success;
 		}
 
 		public void Reset(Tree sender)

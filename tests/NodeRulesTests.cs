@@ -42,7 +42,10 @@ public class NodeRulesTests
 		}
 	}
 
-	private const int WhileAlive = 16, WhilePlayerNotInRange = 17, WhileNotHit = 22, WalkRandomDir = 2;
+	private const int WhileAlive = (int)BLBehaviourLibraryNPC.DecoratorType.WhileAlive;
+	private const int WhilePlayerNotInRange = (int)BLBehaviourLibraryNPC.DecoratorType.WhilePlayerNotInRange;
+	private const int WhileNotHit = (int)BLBehaviourLibraryNPC.DecoratorType.WhileNotHit;
+	private const int WalkRandomDir = (int)BLBehaviourLibraryNPC.ActionType.WalkRandomDir;
 
 	private static ScriptedAgent Idle()
 	{
