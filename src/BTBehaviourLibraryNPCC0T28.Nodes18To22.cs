@@ -7,8 +7,7 @@ public partial class BTBehaviourLibraryNPCC0T28 : Tree
     {
         rst18 = true;
         SetActiveComponent(18);
-        BehaveResult result;
-        result = ref18.Tick(agent, sender, data);
+        BehaveResult result = ref18.Tick(agent, sender, data);
         // The child's active context is copied up after every tick, whatever the result, so the
         // tree always reports the context of the child ticked last.
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref18.ActiveContext;
@@ -49,11 +48,10 @@ public partial class BTBehaviourLibraryNPCC0T28 : Tree
     {
         rst19 = true;
         SetActiveComponent(19);
-        BehaveResult result;
         // Ticks decorator 21 through the sender with init19 as the first-tick flag; init19 is
         // cleared whenever this node keeps running, so later ticks continue rather than restart
         // it.
-        result = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.5f, data);
+        BehaveResult result = sender.TickAgent(agent, 21, init19, sender, string.Empty, 0.5f, data);
         // Recorded after every decorator tick, whatever the result, so the sender knows which
         // decorator ran last.
         sender.LastTickedDecorator = 21;
@@ -130,8 +128,7 @@ public partial class BTBehaviourLibraryNPCC0T28 : Tree
     {
         rst20 = true;
         SetActiveComponent(20);
-        BehaveResult result;
-        result = ref20.Tick(agent, sender, data);
+        BehaveResult result = ref20.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref20.ActiveContext;
         switch (result)
         {
@@ -166,8 +163,7 @@ public partial class BTBehaviourLibraryNPCC0T28 : Tree
     {
         rst21 = true;
         SetActiveComponent(21);
-        BehaveResult result;
-        result = ref21.Tick(agent, sender, data);
+        BehaveResult result = ref21.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref21.ActiveContext;
         switch (result)
         {
@@ -202,8 +198,7 @@ public partial class BTBehaviourLibraryNPCC0T28 : Tree
     {
         rst22 = true;
         SetActiveComponent(22);
-        BehaveResult result;
-        result = ref22.Tick(agent, sender, data);
+        BehaveResult result = ref22.Tick(agent, sender, data);
         activeContext = (BLBehaviourLibraryNPC.ContextType)ref22.ActiveContext;
         switch (result)
         {
